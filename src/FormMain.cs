@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -74,11 +75,7 @@ namespace SourceCounter
         using (StreamWriter stream = new StreamWriter(saveFileDialog.FileName))
         {
           stream.WriteLine("File;Total Lines;Code Lines;File Size");
-          foreach (TreeNode node in treeViewFolders.SelectedNode.Nodes)
-          {
-            SaveFilesData(node, stream);
-            toolStripProgressBar.Increment(1);
-          }
+          SaveFilesData(treeViewFolders.SelectedNode, 0, stream);
         }
         this.Cursor = Cursors.Default;
       }
@@ -269,8 +266,8 @@ namespace SourceCounter
       {
         List<string> list = (List<string>)root.Tag;
         string[] items1 = list[0].Split(';');
-        // Only a folder whose entry 0 still holds just the path is counted, so a second Analyze on
-        // the same subtree adds nothing and leaves the earlier results in place.
+        // Only a folder whose entry 0 still holds just the path is counted; a folder analysed before
+        // keeps its results and adds the totals stored in its entry 0 to the caller's totals.
         if (items1.Count() == 1)
         {
           int thisLinesCount = 0;
@@ -341,6 +338,12 @@ namespace SourceCounter
           totalCodeCount += thisCodeCount;
           totalFolderSize += thisFolderSize;
         }
+        else
+        {
+          totalLinesCount += int.Parse(items1[1], NumberStyles.Number);
+          totalCodeCount += int.Parse(items1[2], NumberStyles.Number);
+          totalFolderSize += int.Parse(items1[3], NumberStyles.Number);
+        }
       }
       return true;
     }
@@ -359,8 +362,13 @@ namespace SourceCounter
       }
     }
 
-    private void SaveFilesData(TreeNode root, StreamWriter stream)
+    private void SaveFilesData(TreeNode root, int level, StreamWriter stream)
     {
+      if (level == 1)
+      {
+        toolStripProgressBar.Increment(1);
+      }
+
       if (root.Tag.GetType() == typeof(List<string>))
       {
         List<string> list = (List<string>)root.Tag;
@@ -376,7 +384,7 @@ namespace SourceCounter
 
       foreach (TreeNode n in root.Nodes)
       {
-        SaveFilesData(n, stream);
+        SaveFilesData(n, level + 1, stream);
       }
     }
   }
