@@ -59,7 +59,7 @@ namespace SourceCounter.Tests
       Tree.SelectedNode = Tree.Nodes[0];
     }
 
-    private void Select(TreeNode node)
+    private void Analyze(TreeNode node)
     {
       Tree.SelectedNode = node;
       Call("btnAnalyze_Click", null, EventArgs.Empty);
@@ -118,7 +118,7 @@ namespace SourceCounter.Tests
     public void AnalyzeCountsLinesCodeAndSize()
     {
       OpenFolder();
-      Call("btnAnalyze_Click", null, EventArgs.Empty);
+      Analyze(Tree.Nodes[0]);
 
       Assert.Equal(new[] { "T.sql;1;1;9" }, Listed());
       Assert.Equal("Lines: 8 Code: 4 Size: 45", Totals());
@@ -132,12 +132,12 @@ namespace SourceCounter.Tests
     public void AnalyzeAddsASubfolderAnalysedBefore()
     {
       OpenFolder();
-      Select(Tree.Nodes[0].Nodes[0]);
+      Analyze(Tree.Nodes[0].Nodes[0]);
       Assert.Equal("Lines: 7 Code: 3 Size: 36", Totals());
 
-      Select(Tree.Nodes[0]);
+      Analyze(Tree.Nodes[0]);
       Assert.Equal("Lines: 8 Code: 4 Size: 45", Totals());
-      Select(Tree.Nodes[0]);
+      Analyze(Tree.Nodes[0]);
       Assert.Equal("Lines: 8 Code: 4 Size: 45", Totals());
     }
 
@@ -145,7 +145,7 @@ namespace SourceCounter.Tests
     public void SaveFoldersWritesARowPerFolder()
     {
       OpenFolder();
-      Call("btnAnalyze_Click", null, EventArgs.Empty);
+      Analyze(Tree.Nodes[0]);
 
       string a = Path.Combine(root, "a");
       Assert.Equal(new[] { root + ";8;4;45", a + ";7;3;36", Path.Combine(a, "b") + ";7;3;36" }, Save("SaveFoldersData", false));
@@ -155,7 +155,7 @@ namespace SourceCounter.Tests
     public void SaveFilesWritesARowPerFileTheFolderOwnIncluded()
     {
       OpenFolder();
-      Call("btnAnalyze_Click", null, EventArgs.Empty);
+      Analyze(Tree.Nodes[0]);
 
       Assert.Equal(new[] { Path.Combine(root, "T.sql") + ";1;1;9", Path.Combine(root, "a", "b", "B.cs") + ";7;3;36" }, Save("SaveFilesData", true));
     }
