@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -76,13 +75,12 @@ namespace SourceCounter.Tests
       return Field<ToolStripStatusLabel>("statusLabelLines").Text + " " + Field<ToolStripStatusLabel>("statusLabelCode").Text + " " + Field<ToolStripStatusLabel>("statusLabelSize").Text;
     }
 
-    private string[] Save(string method, bool withLevel)
+    private string[] Save(Action<StreamWriter> save)
     {
       string file = Path.Combine(root, "out.csv");
       using (StreamWriter stream = new StreamWriter(file))
       {
-        if (withLevel) Call(method, Tree.SelectedNode, 0, stream);
-        else Call(method, Tree.SelectedNode, stream);
+        save(stream);
       }
       return File.ReadAllLines(file);
     }
@@ -148,7 +146,7 @@ namespace SourceCounter.Tests
       Analyze(Tree.Nodes[0]);
 
       string a = Path.Combine(root, "a");
-      Assert.Equal(new[] { root + ";8;4;45", a + ";7;3;36", Path.Combine(a, "b") + ";7;3;36" }, Save("SaveFoldersData", false));
+      Assert.Equal(new[] { root + ";8;4;45", a + ";7;3;36", Path.Combine(a, "b") + ";7;3;36" }, Save(s => Call("SaveFoldersData", Tree.SelectedNode, s)));
     }
 
     [Fact]
@@ -157,7 +155,7 @@ namespace SourceCounter.Tests
       OpenFolder();
       Analyze(Tree.Nodes[0]);
 
-      Assert.Equal(new[] { Path.Combine(root, "T.sql") + ";1;1;9", Path.Combine(root, "a", "b", "B.cs") + ";7;3;36" }, Save("SaveFilesData", true));
+      Assert.Equal(new[] { Path.Combine(root, "T.sql") + ";1;1;9", Path.Combine(root, "a", "b", "B.cs") + ";7;3;36" }, Save(s => Call("SaveFilesData", Tree.SelectedNode, 0, s)));
     }
   }
 }
