@@ -317,11 +317,22 @@ namespace SourceCounter
               }
               catch (Exception e)
               {
-                if (MessageBox.Show(e.Message, "Error", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Error) == DialogResult.Abort)
+                DialogResult result = MessageBox.Show(e.Message, "Error", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Error);
+                if (result == DialogResult.Abort)
                 {
                   return false;
                 }
+                if (result == DialogResult.Retry)
+                {
+                  i--;
+                }
               }
+            }
+            else
+            {
+              thisLinesCount += int.Parse(items2[1], NumberStyles.Number);
+              thisCodeCount += int.Parse(items2[2], NumberStyles.Number);
+              thisFolderSize += int.Parse(items2[3], NumberStyles.Number);
             }
           }
 
